@@ -1,15 +1,15 @@
 using System.Collections;
 
 
-class CServerListeners
+public class CServerListeners
 {
     public static Dalrivia.Client.Api.IServerEventListener serverEventListener;
 }
-class CSystemListeners
+public class CSystemListeners
 {
     public static Dalrivia.Client.Api.ISystemListener systemListener;
 }
-class COrderListeners
+public class COrderListeners
 {
     public static Hashtable listeners = new Hashtable();
 }
