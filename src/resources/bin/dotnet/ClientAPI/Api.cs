@@ -1,6 +1,5 @@
 namespace Dalrivia.Client.Api
 {
-    using Dalrivia.Client.Api;
     using Dalrivia.Client.Api.Exception;
 
     /// <summary>
